@@ -140,7 +140,7 @@ namespace Obsalin
             FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
             PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
             if (string.IsNullOrEmpty(cfg.Password) == false)
-                Password.Text = cfg.Password.DecryptRSA("");
+                Password.Text = cfg.Password.DecryptRSA("…″‥‴\u2006\u2066\u2064″\u2065‛‾\u2001„“\u2066\u2003․‾\u200A“");
             IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
             IntervalListMin.Text = cfg.IntervalListMin.ToString();
             IntervalListMax.Text = cfg.IntervalListMax.ToString();

@@ -73,6 +73,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ASavedPasswordShowsAgainInANewDialog()
+        {
+            var session = NewSession();
+            using (var form = Open(session))
+            {
+                Find<TextBox>(form, "Password").Text = "secret";
+                Find<Button>(form, "btnOK").PerformClick();
+            }
+            using (var form = Open(session))
+                Assert.Equal("secret", Find<TextBox>(form, "Password").Text);
+        }
+
+        [Fact]
         public void OkWithANonNumberIntervalKeepsTheIntervals()
         {
             var session = NewSession();
