@@ -63,6 +63,7 @@ namespace Tests
                 var before = DateTime.UtcNow;
                 Find<Button>(form, "btnOK").PerformClick();
                 Assert.InRange(session.LastUpdate, before, DateTime.UtcNow);
+                Assert.Equal(DateTimeKind.Utc, session.LastUpdate.Kind);
             }
             Assert.Equal("abebe", session.Cfg.Username);
             Assert.False(string.IsNullOrEmpty(session.Cfg.Password));
