@@ -6,12 +6,11 @@ namespace Sunny.UI
     public class UIEditForm : Form
     {
         protected Button btnOK;
-        protected Button btnCancel;
 
         public UIEditForm()
         {
             btnOK = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
-            btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
+            var btnCancel = new Button { Name = "btnCancel", Text = "Cancel", DialogResult = DialogResult.Cancel };
             btnOK.SetBounds(ClientSize.Width - 200, ClientSize.Height - 40, 90, 30);
             btnCancel.SetBounds(ClientSize.Width - 100, ClientSize.Height - 40, 90, 30);
             btnOK.Anchor = btnCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
