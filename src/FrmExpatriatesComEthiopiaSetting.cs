@@ -109,6 +109,8 @@ namespace Obsalin
 
                 step = 3;
 
+                foreach (var interval in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax })
+                    Convert.ToInt32(interval.Text);
                 Session.Cfg.Username = Username.Text;
                 Session.Cfg.Password = Password.Text.EncryptRSA("…″‥‴\u2006\u2066\u2064″\u2065‛‾\u2001„“\u2066\u2003․‾\u200A“");
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
@@ -124,6 +126,7 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug($"btnOK_Click Error 步骤{step} {ex.Message}", "DefaultProfile");
+                DialogResult = DialogResult.None;
             }
         }
          

@@ -86,17 +86,19 @@ namespace Tests
         }
 
         [Fact]
-        public void OkWithANonNumberIntervalKeepsTheIntervals()
+        public void OkWithANonNumberIntervalSavesNothingAndKeepsTheDialogOpen()
         {
             var session = NewSession();
             using (var form = Open(session))
             {
-                Find<TextBox>(form, "IntervalListMin").Text = "soon";
-                Find<TextBox>(form, "IntervalDetailMax").Text = "8";
+                Find<TextBox>(form, "Username").Text = "abebe";
+                Find<TextBox>(form, "IntervalListMin").Text = "7";
+                Find<TextBox>(form, "IntervalDetailMax").Text = "soon";
                 Find<Button>(form, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.None, form.DialogResult);
             }
+            Assert.NotEqual("abebe", session.Cfg.Username);
             Assert.Equal(1, session.Cfg.IntervalListMin);
-            Assert.Equal(5, session.Cfg.IntervalDetailMax);
         }
 
         [Fact]
